@@ -84,7 +84,7 @@ namespace GalbeLix
 
                     DirectoryHelper.DeleteAndCreateNewFolder(_debianAgentFolderName);
 
-                    using (Stream fileStream = File.OpenWrite(@"DebianAgent\" + _agentName))
+                    using (Stream fileStream = File.OpenWrite(Path.Combine("DebianAgent", _agentName)))
                     {
                         using (Stream httpStream = responseStream)
                         {
@@ -95,7 +95,7 @@ namespace GalbeLix
 
                     response.Close();
 
-                    if (Directory.EnumerateFiles(Directory.GetCurrentDirectory() + @"\DebianAgent")
+                    if (Directory.EnumerateFiles(Path.Combine(Directory.GetCurrentDirectory(), "DebianAgent"))
                         .Any(f => f.IndexOf(".deb", StringComparison.OrdinalIgnoreCase) > 0))
                     {
                         return;
@@ -160,7 +160,7 @@ namespace GalbeLix
         {
             try
             {
-                File.Delete(@"DebianAgent\" + _agentName);
+                File.Delete(Path.Combine("DebianAgent", _agentName));
             }
             catch (Exception ex)
             {

@@ -7,7 +7,7 @@ namespace GalbeLix.CustomControls
     /// <summary>
     /// Specifies a set of values for configuring the collections<see cref = "System.Windows.Forms.Button" /> in a <see cref="CustomForm"/>.
     /// </summary>
-    public enum ButtonCollection
+    public enum CustomMessageBoxButtons
     {
         /// <summary>
         /// The <see cref = "MessageBox" /> displays an OK button.

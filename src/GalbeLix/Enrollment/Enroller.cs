@@ -160,11 +160,11 @@ namespace GalbeLix.Enrollment
                 if (rm.UserApp.List() != null)
                     CheckApplicationStatus(rm);
 
-                string path = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + _debianAgentFolderName;
+                string path = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), _debianAgentFolderName);
 
 
                 Logger.Log(LogMode.Verbose, string.Format(Resources.txt_InstallingAgent, deviceInfo.IpAddress), DateTime.Now);
-                rm.UserApp.Install(path + "\\" + _agentName);
+                rm.UserApp.Install(Path.Combine(path, _agentName));
 
                 Logger.Log(LogMode.Info, string.Format(Resources.txt_InstallCompleted, deviceInfo.IpAddress), DateTime.Now);
                 return true;
@@ -393,9 +393,9 @@ namespace GalbeLix.Enrollment
                     {
                         client.Connect();
                         Logger.Log(LogMode.Verbose, string.Format(Resources.txt_UploadingPdbini, deviceInfo.IpAddress), DateTime.Now);
-                        using (var fileStream = new FileStream(_debianAgentFolderName + "\\" + Resources.txt_Pdb, FileMode.Open))
+                        using (var fileStream = new FileStream(Path.Combine(_debianAgentFolderName, Resources.txt_Pdb), FileMode.Open))
                         {
-                            client.UploadFile(fileStream, Path.GetFileName(_debianAgentFolderName + "\\" + Resources.txt_Pdb));
+                            client.UploadFile(fileStream, Path.GetFileName(Path.Combine(_debianAgentFolderName, Resources.txt_Pdb)));
                         }
                     }
                     catch (Exception ex)
@@ -435,7 +435,7 @@ namespace GalbeLix.Enrollment
                     {
                         client.Connect();
                         Logger.Log(LogMode.Verbose, string.Format(Resources.txt_UploadingPdbini, deviceInfo.IpAddress), DateTime.Now);
-                        client.Upload(new FileInfo(_debianAgentFolderName + "\\" + Resources.txt_Pdb), Path.GetFileName(_debianAgentFolderName + "\\" + Resources.txt_Pdb));
+                        client.Upload(new FileInfo(Path.Combine(_debianAgentFolderName, Resources.txt_Pdb)), Path.GetFileName(Path.Combine(_debianAgentFolderName, Resources.txt_Pdb)));
                     }
                     catch (Exception ex)
                     {

@@ -15,11 +15,11 @@ namespace GalbeLix.Helpers
             try
             {
                 String currentDirectory = Directory.GetCurrentDirectory();
-                if (Directory.Exists(currentDirectory + "\\" + folderName))
+                if (Directory.Exists(System.IO.Path.Combine(currentDirectory, folderName)))
                 {
-                    Directory.Delete(currentDirectory + "\\" + folderName, true);
+                    Directory.Delete(System.IO.Path.Combine(currentDirectory, folderName), true);
                 }
-                Directory.CreateDirectory(currentDirectory + "\\" + folderName);
+                Directory.CreateDirectory(System.IO.Path.Combine(currentDirectory, folderName));
             }
             catch (Exception ex)
             {

@@ -1,0 +1,10 @@
+namespace GalbeLix.Enum
+{
+    internal enum EnrollmentStatus
+    {
+        NotEnrollment,
+        Installed,
+        Started,
+        Enrolled
+    }
+}

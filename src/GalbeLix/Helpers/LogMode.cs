@@ -1,0 +1,8 @@
+namespace GalbeLix.Helpers
+{
+    public enum LogMode
+    {
+        Info,
+        Verbose
+    }
+}

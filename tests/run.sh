@@ -1,0 +1,25 @@
+#!/bin/bash
+# Builds GalbeLix and runs its tests on a Debian machine, as root: installs what is missing,
+# starts Xvfb and a test sshd on 127.0.0.1:22 with the test user galbelix.
+set -e
+cd "$(dirname "$0")/.."
+missing=""
+for package in mono-devel libgdiplus xvfb openssh-server; do
+    dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
+done
+if [ -n "$missing" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing
+fi
+id galbelix >/dev/null 2>&1 || useradd -m galbelix
+echo galbelix:galbelix-test | chpasswd
+if ! (exec 3<>/dev/tcp/127.0.0.1/22) 2>/dev/null; then
+    mkdir -p /run/sshd
+    /usr/sbin/sshd -o ListenAddress=127.0.0.1
+fi
+if [ -z "$DISPLAY" ]; then
+    Xvfb :99 >/dev/null 2>&1 &
+    export DISPLAY=:99
+    sleep 1
+fi
+dotnet test tests/GalbeLix.Tests
