@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds GalbeLix and runs its tests on a Debian machine, as root: installs what is missing,
-# starts Xvfb and a test sshd on 127.0.0.1:22 with the test user galbelix.
+# starts a test sshd on 127.0.0.1:22 with the test user galbelix, and runs the tests under Xvfb without a display.
 set -e
 cd "$(dirname "$0")/.."
 missing=""
@@ -18,8 +18,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/22) 2>/dev/null; then
     /usr/sbin/sshd -o ListenAddress=127.0.0.1
 fi
 if [ -z "$DISPLAY" ]; then
-    Xvfb :99 >/dev/null 2>&1 &
-    export DISPLAY=:99
-    sleep 1
+    xvfb-run -a dotnet test tests/GalbeLix.Tests
+else
+    dotnet test tests/GalbeLix.Tests
 fi
-dotnet test tests/GalbeLix.Tests

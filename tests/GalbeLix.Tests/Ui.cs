@@ -38,7 +38,7 @@ namespace GalbeLix.Tests
         }
 
         /// <summary>Runs the action on the first visible form of type T, from a timer of this UI thread.</summary>
-        public static void WhenShown<T>(Action<T> action) where T : Form
+        public static IDisposable WhenShown<T>(Action<T> action) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -50,6 +50,7 @@ namespace GalbeLix.Tests
                 action(form);
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>The text of the message box that a click on Enroll shows, closed at once.</summary>
@@ -122,6 +123,7 @@ namespace GalbeLix.Tests
             File.Delete(Path.Combine(SshHome, "pdb.ini"));
             File.Delete(Path.Combine(SshHome, "password.txt"));
             using (Serve(Agent, new byte[] { 1, 2, 3 }, out string url))
+            using (WhenShown<CustomErrorMessageBox>(box => box.Close()))
             {
                 form.textBox_AgentUrl.Text = url;
                 form.btn_Enroll.PerformClick();

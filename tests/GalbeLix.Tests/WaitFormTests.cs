@@ -13,6 +13,7 @@ namespace GalbeLix.Tests
             byte[] agent = { 0x21, 0x3c, 0x61, 0x72, 0x63, 0x68, 0x3e, 0x0a };
             using (Ui.Serve(Ui.Agent, agent, out string url))
             using (var waitForm = new WaitForm(url))
+            using (Ui.WhenShown<CustomErrorMessageBox>(box => box.Close()))
             {
                 waitForm.ShowDialog();
 
